@@ -1,0 +1,5 @@
+sealed partial class ChannelListPage : OptionPageBase
+{
+    protected override int SelectedIndex { get; set; }
+    protected override OptionKind Option { get; }
+}

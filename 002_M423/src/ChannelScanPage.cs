@@ -1,0 +1,5 @@
+sealed partial class ChannelScanPage : OptionPageBase
+{
+    protected override int SelectedIndex { get; set; }
+    protected override OptionKind Option { get; }
+}

@@ -1,0 +1,14 @@
+namespace M423.Display
+{
+    using CommonLib.Extensions;
+
+    /// <summary>
+    /// Display element that shows a channel number.
+    /// </summary>
+    public class DChannelSelectBox : DControl
+    {
+        private int channel;
+
+        public int Channel { get; set; }
+    }
+}

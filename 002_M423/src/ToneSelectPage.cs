@@ -1,0 +1,5 @@
+sealed partial class ToneSelectPage : OptionPageBase
+{
+    protected override int SelectedIndex { get; set; }
+    protected override OptionKind Option { get; }
+}
