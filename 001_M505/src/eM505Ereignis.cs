@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using Aufgaben;
 using CommonLib;
 using CommonLib.Controls;
-using DimmControl;
 using System.IO.Compression;
-using Suchlauf;
-using SuchlaufBase;
-using CommonLib.Funktionen;
 
 namespace M505
 {

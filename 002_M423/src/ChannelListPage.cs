@@ -2,4 +2,9 @@ sealed partial class ChannelListPage : OptionPageBase
 {
     protected override int SelectedIndex { get; set; }
     protected override OptionKind Option { get; }
+
+    protected override bool CanSelect()
+    {
+        return SelectedIndex >= 0;
+    }
 }

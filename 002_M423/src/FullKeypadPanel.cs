@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using CommonLib.Log;
-using CommonLib.Types;
 using DscControls;
 using FunkCommon.Dsc;
 using M423.Logic;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CommonLib.Extensions;
 using CommonLib.Log;
 using DscControls;
 using M423.Logic;

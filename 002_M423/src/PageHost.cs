@@ -23,4 +23,12 @@ internal abstract partial class PageHost<T> : PageContract, IDisposable where T 
     internal PageManager Host { get; private set; }
 
     public T Page { get; set; }
+
+    /// <summary>
+    /// Closes the page.
+    /// </summary>
+    public void Dispose()
+    {
+        Close();
+    }
 }

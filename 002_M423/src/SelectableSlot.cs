@@ -1,5 +1,4 @@
 using CommonLib.Log;
-using CommonLib.Types;
 using M423.Logic;
 using M423.Properties;
 using CommonLib.TypeAbstraction;

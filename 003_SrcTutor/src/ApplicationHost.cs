@@ -1,3 +1,4 @@
+using System;
 using CommonLib.Log;
 
 /// <summary>
@@ -20,6 +21,17 @@ internal sealed class ApplicationHost
 
 	internal static ApplicationHost Instance
 	{
-		get;
+		get
+		{
+			return instance ?? (instance = new ApplicationHost());
+		}
+	}
+
+	/// <summary>
+	/// Hands the command line to the startup checks.
+	/// </summary>
+	internal void HandleArguments(String[] args)
+	{
+		StartupChecks.HandleArguments(args);
 	}
 }

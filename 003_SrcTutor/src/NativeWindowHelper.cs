@@ -1,4 +1,7 @@
 using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
 using System.Runtime.InteropServices;
 using CommonLib.Log;
 
@@ -25,27 +28,66 @@ internal static class NativeWindowHelper
 
 	private static string mutexName;
 
+	private static Mutex mutex;
+
 	/// <summary>
 	/// Program ends startup when this returns false.
 	/// </summary>
 	public static bool IsAlreadyRunning()
 	{
-		return (bool)VirtualMachine.Execute(7325889, null, null, null);
+		if (HasMutex())
+		{
+			return true;
+		}
+		if (HasProcess())
+		{
+			ActivateWindow();
+		}
+		return false;
 	}
 
+	/// <summary>
+	/// Takes the named mutex of this program for the process's life and reports whether it was new.
+	/// </summary>
 	private static bool HasMutex()
 	{
-		return (bool)VirtualMachine.Execute(7326225, null, null, null);
+		bool createdNew;
+		Mutex created = new Mutex(true, InstanceName, out createdNew);
+		if (createdNew)
+		{
+			mutex = created;
+		}
+		return createdNew;
 	}
 
+	/// <summary>
+	/// Reports another running process of this program's name.
+	/// </summary>
 	private static bool HasProcess()
 	{
-		return (bool)VirtualMachine.Execute(7329187, null, null, null);
+		Process current = Process.GetCurrentProcess();
+		return Process.GetProcessesByName(current.ProcessName).Any(process => process.Id != current.Id);
 	}
 
+	/// <summary>
+	/// Brings the main window of the other process forward; a process without a window is skipped.
+	/// </summary>
 	private static void ActivateWindow()
 	{
-		VirtualMachine.Execute(7328873, null, null, null);
+		Process current = Process.GetCurrentProcess();
+		foreach (Process process in Process.GetProcessesByName(current.ProcessName))
+		{
+			IntPtr handle = process.MainWindowHandle;
+			if (process.Id == current.Id || handle == IntPtr.Zero)
+			{
+				continue;
+			}
+			if (IsIconic(handle) != 0)
+			{
+				OpenIcon(handle);
+			}
+			SetForegroundWindow(handle);
+		}
 	}
 
 	private static bool IsActive
@@ -63,6 +105,6 @@ internal static class NativeWindowHelper
 
 	private static String InstanceName
 	{
-		get;
+		get { return typeof(NativeWindowHelper).Assembly.GetName().Name; }
 	}
 }

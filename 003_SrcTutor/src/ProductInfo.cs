@@ -28,7 +28,7 @@ internal static class ProductInfo
 
     public static bool IsTrusted
     {
-        get;
+        get { return StartupChecks.IsTrusted; }
     }
 
     public static String LicenseName
@@ -47,13 +47,11 @@ internal static class ProductInfo
     }
 
     /// <summary>
-    /// Reports whether the given product kind is available. The value is boxed into a one-element
-    /// argument array.
+    /// Reports whether the given product kind is available: only under a licence.
     /// </summary>
     public static Boolean HasProduct(ProductInfo.ProductKind value)
     {
-        Object[] args = { value };
-        return (Boolean)VirtualMachine.Execute(7327434, null, null, args);
+        return IsLicensed;
     }
 
     public enum ProductKind

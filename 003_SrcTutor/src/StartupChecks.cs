@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 /// <summary>
 /// Startup gate: Program stops before the main window when HasFailed reports a failure.
@@ -25,21 +26,38 @@ internal sealed class StartupChecks
 
     private static IEnumerable<String> TrustedArgs
     {
-        get;
+        get { return CommandArgs.Where(arg => arg == TrustedArgument); }
     }
 
     private static IEnumerable<String> CommandArgs
     {
         get;
+        set;
     }
 
     public static bool IsTrusted
     {
-        get;
+        get { return IsChecked && TrustedArgs.Any(); }
     }
 
     private static bool IsChecked
     {
-        get;
+        get { return CommandArgs != null; }
+    }
+
+    /// <summary>
+    /// Takes the arguments the program was started with.
+    /// </summary>
+    internal static void HandleArguments(String[] args)
+    {
+        CommandArgs = args;
+    }
+
+    /// <summary>
+    /// Reports that the checks did not run.
+    /// </summary>
+    public static bool HasFailed()
+    {
+        return !IsChecked;
     }
 }

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using CommonLib.Funktionen;
 using CommonLib;
 using CommonLib.Controls;
-using DimmControl;
 using System.Drawing.Drawing2D;
 
 namespace M505.einstellungen

@@ -186,6 +186,41 @@ namespace Src_Tutor
 		private KommManager clientKommManager;
 
 		/// <summary>
+		/// Keeps this window as the main form and shows the splash screen while it is built, until
+		/// the window is shown.
+		/// </summary>
+		public FormMain()
+		{
+			WindowSettings.MainForm = this;
+			splash.Show();
+			Shown += (sender, e) => splash.Close();
+		}
+
+		/// <summary>
+		/// Type-wide setup before any window: creates the splash screen.
+		/// </summary>
+		public static void AppTypeInit()
+		{
+			splash = new FormStart();
+		}
+
+		/// <summary>
+		/// Returns the user data the program starts with.
+		/// </summary>
+		public static Benutzerdaten MinBenutzer()
+		{
+			return new Benutzerdaten();
+		}
+
+		/// <summary>
+		/// Keeps the user data in the window settings.
+		/// </summary>
+		public static void BenutzerMinSettings(Benutzerdaten benutzer)
+		{
+			WindowSettings.UserData = benutzer;
+		}
+
+		/// <summary>
 		/// Static holder for window-startup preferences. The string constants are the setting keys,
 		/// so renaming them orphans values already stored under the old keys.
 		/// </summary>

@@ -1,7 +1,5 @@
 namespace M423.Display
 {
-    using CommonLib.Extensions;
-
     /// <summary>
     /// Display element that shows a channel number.
     /// </summary>

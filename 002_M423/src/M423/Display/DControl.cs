@@ -1,7 +1,5 @@
 namespace M423.Display
 {
-    using CommonLib.Extensions;
-
     /// <summary>
     /// Base display element with a free tag and a text.
     /// </summary>

@@ -7,7 +7,6 @@ namespace M423.Gui
     using System.Windows.Forms;
     using Aufgaben;
     using Aufgaben.Interface;
-    using CommonLib.Extensions;
     using CommonLib.Log;
     using DscControls;
     using DscControls.Advanced;

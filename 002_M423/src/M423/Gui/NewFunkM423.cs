@@ -8,7 +8,6 @@ namespace M423.Gui
     using Aufgaben.Interface;
     using CommonLib.Attributes;
     using CommonLib.Log;
-    using CommonLib.Types;
     using DscControls.Advanced;
     using FunkCommon;
     using FunkCommon.Dsc;

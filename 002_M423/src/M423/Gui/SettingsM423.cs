@@ -29,6 +29,6 @@ namespace M423.Gui
         /// <summary>
         /// Channel selection mode chosen in selectionModeComboBox.
         /// </summary>
-        private Logic.ChannelsSelectionMode ChannelsSelection { get; set; }
+        private M505.einstellungen.ChannelsSelectionMode ChannelsSelection { get; set; }
     }
 }

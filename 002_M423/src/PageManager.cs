@@ -1,0 +1,6 @@
+/// <summary>
+/// Manages the pages of the radio's display.
+/// </summary>
+internal sealed class PageManager
+{
+}
