@@ -71,7 +71,28 @@ namespace CommonLib.Attributes
     {
         public FunkModelAttribute(string model, Wave wave, ModelLicence licence, Type resourceType, string resourceName)
         {
+            Model = model;
+            Wave = wave;
+            Licence = licence;
+            ResourceType = resourceType;
+            ResourceName = resourceName;
         }
+
+        public string Model { get; }
+
+        public Wave Wave { get; }
+
+        public ModelLicence Licence { get; }
+
+        /// <summary>
+        /// Resources class whose ResourceManager holds the device's full name.
+        /// </summary>
+        public Type ResourceType { get; }
+
+        /// <summary>
+        /// Name of the device's full name in ResourceType.
+        /// </summary>
+        public string ResourceName { get; }
     }
 }
 
