@@ -21,8 +21,8 @@ public class StartupTests
     [Fact]
     public void OnlyTheFirstInstanceRuns()
     {
-        Assert.True(NativeWindowHelper.IsAlreadyRunning());
-        Assert.False(NativeWindowHelper.IsAlreadyRunning());
+        Assert.True(NativeWindowHelper.IsFirstInstance());
+        Assert.False(NativeWindowHelper.IsFirstInstance());
     }
 
     [Fact]

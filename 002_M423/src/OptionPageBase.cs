@@ -27,20 +27,20 @@ abstract class OptionPageBase : IBoundModel<OptionProvider>
     /// </summary>
     private class OptionItem
     {
-        private OptionSource kind;
+        private OptionSource source;
         private int code;
 
         public string Label { get; }
 
-        public OptionSource Kind
+        public OptionSource Source
         {
             get
             {
-                return kind;
+                return source;
             }
             set
             {
-                kind = value;
+                source = value;
             }
         }
 

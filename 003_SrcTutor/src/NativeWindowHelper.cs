@@ -33,7 +33,7 @@ internal static class NativeWindowHelper
 	/// <summary>
 	/// Program ends startup when this returns false.
 	/// </summary>
-	public static bool IsAlreadyRunning()
+	public static bool IsFirstInstance()
 	{
 		if (HasMutex())
 		{

@@ -7,14 +7,14 @@ using FunkCommon.Benutzer;
 internal static class Program
 {
 	[STAThread]
-	private static void Main(String[] e)
+	private static void Main(String[] args)
 	{
 		Benutzerdaten benutzerdaten;
 		try
 		{
 			LogManager.Main.Info(EmbeddedStringTable.LookupString(28961));
 			QuellSpracheIni.Init(LogManager.Main);
-			ApplicationHost.Instance.HandleArguments(e);
+			ApplicationHost.Instance.HandleArguments(args);
 			// Registered before any window exists, so failures during startup reach the central
 			// handlers.
 			AppDomain.CurrentDomain.UnhandledException += ErrorHandling.LastExceptionHandling;
@@ -28,7 +28,7 @@ internal static class Program
 			Src_Tutor.FormMain.BenutzerMinSettings(benutzerdaten);
 			LogManager.Main.Info(EmbeddedStringTable.LookupString(28795));
 			// Startup ends without a window whenever this returns false.
-			if (!NativeWindowHelper.IsAlreadyRunning())
+			if (!NativeWindowHelper.IsFirstInstance())
 			{
 				return;
 			}

@@ -283,7 +283,7 @@ namespace Src_Tutor
 				set;
 			}
 
-			public static bool SymbolListHidden
+			public static bool ToolbarHidden
 			{
 				get;
 				set;
