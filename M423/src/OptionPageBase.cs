@@ -11,7 +11,7 @@ abstract class OptionPageBase : IBoundModel<OptionProvider>
 {
     private int selectedIndex;
 
-    private OptionPageBase.OptionItem[] items;
+    private OptionItem[] items;
 
     protected abstract int SelectedIndex { get; set; }
 

@@ -25,7 +25,7 @@ namespace Src_Tutor
 		/// <summary>
 		/// Selects which of the three Mode workflows is active.
 		/// </summary>
-		private FormMain.Mode mode;
+		private Mode mode;
 
 		private readonly AufgabenVerwaltung taskManager;
 

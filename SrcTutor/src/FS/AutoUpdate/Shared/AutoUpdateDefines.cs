@@ -22,10 +22,9 @@ namespace FS.AutoUpdate.Shared
             public const string AutoUpdate = "AutoUpdate";
             public const string ElsarixSoftware = "Elsarix Software";
             /// <summary>
-            /// Equals Software, ElsarixSoftware and AutoUpdate joined with backslashes; change
-            /// them together.
+            /// Software, ElsarixSoftware and AutoUpdate joined with backslashes.
             /// </summary>
-            public const string FullPath = @"Software\Elsarix Software\AutoUpdate";
+            public const string FullPath = Software + @"\" + ElsarixSoftware + @"\" + AutoUpdate;
             public const string Password = "Password";
             public const string Software = "Software";
             /// <summary>
